@@ -235,12 +235,12 @@ namespace pdfmerger
 
         private void _mergeBtn_Click(object sender, EventArgs e)
         {
-            // The placeholder texts set in the designer contain no colon. Requiring ":" rejects
-            // them along with empty boxes, so only a path with a colon, such as a drive-qualified
-            // one, gets through.
-            if (string.IsNullOrEmpty(_browseFirstTb.Text) || !_browseFirstTb.Text.Contains(":") ||
-                string.IsNullOrEmpty(_browseSecondTb.Text) || !_browseSecondTb.Text.Contains(":") ||
-                string.IsNullOrEmpty(_browseResultTb.Text) || !_browseResultTb.Text.Contains(":"))
+            // The placeholder texts set in the designer are not rooted paths. Requiring a rooted
+            // path rejects them along with empty boxes, so only a full path, such as a
+            // drive-qualified one on Windows or one from / elsewhere, gets through.
+            if (string.IsNullOrEmpty(_browseFirstTb.Text) || !Path.IsPathRooted(_browseFirstTb.Text) ||
+                string.IsNullOrEmpty(_browseSecondTb.Text) || !Path.IsPathRooted(_browseSecondTb.Text) ||
+                string.IsNullOrEmpty(_browseResultTb.Text) || !Path.IsPathRooted(_browseResultTb.Text))
             {
                 MessageBox.Show("Select files properly!", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
