@@ -41,6 +41,9 @@ namespace pdfmerger
         /// </summary>
         public void MergeFiles(object obj)
         {
+            // Declared outside the try so that the catch can release them when a merge fails.
+            PdfReader reader = null;
+            FileStream output = null;
             try
             {
                 // Reads the paths stored by _mergeBtn_Click. Those fields are only written while
@@ -50,13 +53,13 @@ namespace pdfmerger
                 string[] filePath = _srcFilePaths;
 
                 int f = 0;
-                PdfReader reader = new PdfReader(filePath[f]);
+                reader = new PdfReader(filePath[f]);
                 int n = reader.NumberOfPages;
                 // The first reader is opened before the Document so the output can start at the
                 // first source page's size.
                 Document document = new Document(reader.GetPageSizeWithRotation(1));
                 // FileMode.Create replaces any existing file at the output path.
-                PdfWriter writer = PdfWriter.GetInstance(document, new FileStream(outFileName, FileMode.Create));
+                PdfWriter writer = PdfWriter.GetInstance(document, output = new FileStream(outFileName, FileMode.Create));
                 document.Open();
                 PdfContentByte cb = writer.DirectContent;
 
@@ -101,6 +104,8 @@ namespace pdfmerger
                 // Closing the document ends the PDF output. _openFolderBtn is shown only after
                 // this step has completed without an exception.
                 document.Close();
+                // The document leaves the file open; closing it lets a later merge replace it.
+                output.Close();
 
                 MessageBox.Show("Merging successfully finished!", "Done", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 MethodInvoker mi = delegate
@@ -110,6 +115,11 @@ namespace pdfmerger
                 this.Invoke(mi);
             }catch(Exception)
             {
+                // The output is left as far as it got, but no longer held open.
+                if (reader != null)
+                    reader.Close();
+                if (output != null)
+                    output.Close();
                 MessageBox.Show("Merging error!", "Error", MessageBoxButtons.OK,MessageBoxIcon.Error);
             }
             

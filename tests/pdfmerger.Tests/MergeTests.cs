@@ -84,6 +84,9 @@ namespace pdfmerger.Tests
                 Assert.True(_lockedWhileMerging);
                 Assert.True(Ui.Find<Button>(window, "_openFolderBtn").Visible);
                 AssertUnlocked(window);
+
+                // Merging again to the same output needs the first merge to have let go of it.
+                Assert.Equal("Merging successfully finished!", Merge(window, first, second, final, () => Ui.Menu(window, "Merge", "Merge")));
             }
             var merged = new PdfReader(final);
             Assert.Equal(new[] { "200x300", "300x200", "400x500", "400x300", "250x250" },
