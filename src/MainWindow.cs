@@ -76,7 +76,7 @@ namespace pdfmerger
                         document.NewPage();
                         PdfImportedPage page = writer.GetImportedPage(reader, i);
                         int rotation = reader.GetPageRotation(i);
-                        if (rotation == 90 || rotation == 270)
+                        if (rotation == 90)
                         {
                             // Turns the imported page a quarter turn so it fills the rotated page
                             // size. Example: a 612x792 page with rotation 90 gives a 792x612 size,
@@ -84,6 +84,12 @@ namespace pdfmerger
                             // corner (0,0) lands at (0,612) and (612,792) lands at (792,0), which
                             // fits the 792x612 page.
                             cb.AddTemplate(page, 0, -1f, 1f, 0, 0, reader.GetPageSizeWithRotation(i).Height);
+                        }
+                        else if (rotation == 270)
+                        {
+                            // The quarter turn the other way, as rotation 270 shows the page: with
+                            // e = 792, (0,0) lands at (792,0) and (612,792) lands at (0,612).
+                            cb.AddTemplate(page, 0, 1f, -1f, 0, reader.GetPageSizeWithRotation(i).Width, 0);
                         }
                         else
                         {
