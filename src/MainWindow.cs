@@ -269,7 +269,8 @@ namespace pdfmerger
 
             // Locks the buttons and the menu items that route to the same handlers, so a second
             // merge can't start or change the paths mid-run. MergeFiles restores every control
-            // listed here.
+            // listed here. Open Folder stays hidden until this merge has succeeded.
+            _openFolderBtn.Visible = false;
             _waitingLb.Visible = true;
             _mergeBtn.Enabled = false;
             _browseFirstBtn.Enabled = false;
