@@ -118,7 +118,9 @@ namespace pdfmerger
                 {
                     _openFolderBtn.Visible = true;
                 };
-                this.Invoke(mi);
+                // A window closed during the merge has no button left to show.
+                if (!this.IsDisposed)
+                    this.Invoke(mi);
             }catch(Exception)
             {
                 // The output is left as far as it got, but no longer held open.
@@ -144,7 +146,14 @@ namespace pdfmerger
                 mergeToolStripMenuItem.Enabled = true;
             };
 
-            this.Invoke(m);
+            try
+            {
+                this.Invoke(m);
+            }
+            catch (InvalidOperationException)
+            {
+                // The window was closed during the merge: there are no controls left to unlock.
+            }
 
         }
 
