@@ -37,9 +37,9 @@ namespace pdfmerger
             this._browseResultBtn = new System.Windows.Forms.Button();
             this._mergeBtn = new System.Windows.Forms.Button();
             this._openFolderBtn = new System.Windows.Forms.Button();
-            this.button3 = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this._closeBtn = new System.Windows.Forms.Button();
+            this._minimizeBtn = new System.Windows.Forms.Button();
+            this._maximizeBtn = new System.Windows.Forms.Button();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -179,45 +179,45 @@ namespace pdfmerger
             this._openFolderBtn.MouseUp += new System.Windows.Forms.MouseEventHandler(this._openFolderBtn_MouseUp);
             this._openFolderBtn.MouseEnter += new System.EventHandler(this._openFolderBtn_MouseEnter);
             // 
-            // button3
+            // _closeBtn
             // 
-            this.button3.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("button3.BackgroundImage")));
-            this.button3.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.button3.FlatAppearance.BorderSize = 0;
-            this.button3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button3.Location = new System.Drawing.Point(464, 17);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(24, 24);
-            this.button3.TabIndex = 23;
-            this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new System.EventHandler(this.button3_Click);
+            this._closeBtn.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("_closeBtn.BackgroundImage")));
+            this._closeBtn.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this._closeBtn.FlatAppearance.BorderSize = 0;
+            this._closeBtn.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._closeBtn.Location = new System.Drawing.Point(464, 17);
+            this._closeBtn.Name = "_closeBtn";
+            this._closeBtn.Size = new System.Drawing.Size(24, 24);
+            this._closeBtn.TabIndex = 23;
+            this._closeBtn.UseVisualStyleBackColor = true;
+            this._closeBtn.Click += new System.EventHandler(this._closeBtn_Click);
             // 
-            // button2
+            // _minimizeBtn
             // 
-            this.button2.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("button2.BackgroundImage")));
-            this.button2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.button2.FlatAppearance.BorderSize = 0;
-            this.button2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button2.Location = new System.Drawing.Point(405, 17);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(24, 24);
-            this.button2.TabIndex = 22;
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this._minimizeBtn.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("_minimizeBtn.BackgroundImage")));
+            this._minimizeBtn.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this._minimizeBtn.FlatAppearance.BorderSize = 0;
+            this._minimizeBtn.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._minimizeBtn.Location = new System.Drawing.Point(405, 17);
+            this._minimizeBtn.Name = "_minimizeBtn";
+            this._minimizeBtn.Size = new System.Drawing.Size(24, 24);
+            this._minimizeBtn.TabIndex = 22;
+            this._minimizeBtn.UseVisualStyleBackColor = true;
+            this._minimizeBtn.Click += new System.EventHandler(this._minimizeBtn_Click);
             // 
-            // button1
+            // _maximizeBtn
             // 
-            this.button1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("button1.BackgroundImage")));
-            this.button1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.button1.Enabled = false;
-            this.button1.FlatAppearance.BorderSize = 0;
-            this.button1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button1.Location = new System.Drawing.Point(435, 17);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(24, 24);
-            this.button1.TabIndex = 21;
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this._maximizeBtn.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("_maximizeBtn.BackgroundImage")));
+            this._maximizeBtn.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this._maximizeBtn.Enabled = false;
+            this._maximizeBtn.FlatAppearance.BorderSize = 0;
+            this._maximizeBtn.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this._maximizeBtn.Location = new System.Drawing.Point(435, 17);
+            this._maximizeBtn.Name = "_maximizeBtn";
+            this._maximizeBtn.Size = new System.Drawing.Size(24, 24);
+            this._maximizeBtn.TabIndex = 21;
+            this._maximizeBtn.UseVisualStyleBackColor = true;
+            this._maximizeBtn.Click += new System.EventHandler(this._maximizeBtn_Click);
             // 
             // menuStrip1
             // 
@@ -401,9 +401,9 @@ namespace pdfmerger
             this.Controls.Add(this.youtube_Btn);
             this.Controls.Add(this.Facebook_Btn);
             this.Controls.Add(this._waitingLb);
-            this.Controls.Add(this.button3);
-            this.Controls.Add(this.button2);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this._closeBtn);
+            this.Controls.Add(this._minimizeBtn);
+            this.Controls.Add(this._maximizeBtn);
             this.Controls.Add(this._openFolderBtn);
             this.Controls.Add(this._mergeBtn);
             this.Controls.Add(this._browseResultTb);
@@ -436,9 +436,9 @@ namespace pdfmerger
         private System.Windows.Forms.Button _browseResultBtn;
         private System.Windows.Forms.Button _mergeBtn;
         private System.Windows.Forms.Button _openFolderBtn;
-        private System.Windows.Forms.Button button3;
-        private System.Windows.Forms.Button button2;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button _closeBtn;
+        private System.Windows.Forms.Button _minimizeBtn;
+        private System.Windows.Forms.Button _maximizeBtn;
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;

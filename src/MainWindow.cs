@@ -422,17 +422,17 @@ namespace pdfmerger
 
         #region Events Form Buttons
 
-        private void button2_Click(object sender, EventArgs e)
+        private void _minimizeBtn_Click(object sender, EventArgs e)
         {
             this.WindowState = FormWindowState.Minimized;
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void _maximizeBtn_Click(object sender, EventArgs e)
         {
             this.WindowState = FormWindowState.Maximized;
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void _closeBtn_Click(object sender, EventArgs e)
         {
             this.Close();
         }

@@ -55,20 +55,20 @@ namespace pdfmerger.Tests
             using (var window = new MainWindow())
             {
                 // Xvfb runs no window manager to minimise a shown window, so this one is not shown yet.
-                Ui.Raise(Ui.Find<Button>(window, "button2"), "OnClick", EventArgs.Empty);
+                Ui.Raise(Ui.Find<Button>(window, "_minimizeBtn"), "OnClick", EventArgs.Empty);
                 Assert.Equal(FormWindowState.Minimized, window.WindowState);
             }
             using (var window = new MainWindow())
             {
                 window.Show();
-                Assert.False(Ui.Find<Button>(window, "button1").Enabled);
+                Assert.False(Ui.Find<Button>(window, "_maximizeBtn").Enabled);
 
                 Point start = window.Location;
                 Ui.Raise(window, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 100, 50, 0));
                 Ui.Raise(window, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 110, 45, 0));
                 Assert.Equal(new Point(start.X + 10, start.Y - 5), window.Location);
 
-                Ui.Find<Button>(window, "button3").PerformClick();
+                Ui.Find<Button>(window, "_closeBtn").PerformClick();
                 Assert.True(window.IsDisposed);
             }
             using (var window = new MainWindow())
