@@ -50,7 +50,7 @@ namespace pdfmerger
             this.mergeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.aboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.hhelpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.homepageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.youtubeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.facebookStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this._waitingLb = new System.Windows.Forms.Label();
@@ -298,7 +298,7 @@ namespace pdfmerger
             this.helpToolStripMenuItem.AutoSize = false;
             this.helpToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.aboutToolStripMenuItem,
-            this.hhelpToolStripMenuItem,
+            this.homepageToolStripMenuItem,
             this.youtubeToolStripMenuItem,
             this.facebookStripMenuItem});
             this.helpToolStripMenuItem.Font = new System.Drawing.Font("Segoe UI", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
@@ -314,12 +314,12 @@ namespace pdfmerger
             this.aboutToolStripMenuItem.Text = "About...";
             this.aboutToolStripMenuItem.Click += new System.EventHandler(this.aboutToolStripMenuItem_Click);
             // 
-            // hhelpToolStripMenuItem
+            // homepageToolStripMenuItem
             // 
-            this.hhelpToolStripMenuItem.Name = "hhelpToolStripMenuItem";
-            this.hhelpToolStripMenuItem.Size = new System.Drawing.Size(146, 26);
-            this.hhelpToolStripMenuItem.Text = "Help";
-            this.hhelpToolStripMenuItem.Click += new System.EventHandler(this.hhelpToolStripMenuItem_Click);
+            this.homepageToolStripMenuItem.Name = "homepageToolStripMenuItem";
+            this.homepageToolStripMenuItem.Size = new System.Drawing.Size(146, 26);
+            this.homepageToolStripMenuItem.Text = "Help";
+            this.homepageToolStripMenuItem.Click += new System.EventHandler(this.homepageToolStripMenuItem_Click);
             // 
             // youtubeToolStripMenuItem
             // 
@@ -449,7 +449,7 @@ namespace pdfmerger
         private System.Windows.Forms.ToolStripMenuItem browseFinalPDFToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem mergeToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem hhelpToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem homepageToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem youtubeToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem facebookStripMenuItem;
         private System.Windows.Forms.Label _waitingLb;

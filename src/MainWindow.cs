@@ -527,7 +527,7 @@ namespace pdfmerger
             lf.Visible = true;
         }
 
-        private void hhelpToolStripMenuItem_Click(object sender, EventArgs e)
+        private void homepageToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Passing a URL to Process.Start opens it with the system's default handler, normally
             // the browser.
