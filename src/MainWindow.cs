@@ -16,7 +16,7 @@ namespace pdfmerger
         private const string FACEBOOK_URL = @"http://www.facebook.com/SampleVendor";
         private const string TWITTER_URL = @"https://twitter.com/intent/tweet?url=http%3A%2F%2Fdownloader.example&via=SampleVendor&text=Free%20software%20for%20downloading%20video%20and%20Mp3%20from%20YouTube%2C%20Facebook%2C%20e.t.c.&";
         private string[] _srcFilePaths;
-        private string _distFilePath = string.Empty;
+        private string _destFilePath = string.Empty;
         private static int[] RGB_TRANS_MASK = { 230, 240, 250 };
 
         public MainWindow()
@@ -49,7 +49,7 @@ namespace pdfmerger
                 // Reads the paths stored by _mergeBtn_Click. Those fields are only written while
                 // the merge controls are enabled, and they stay locked until this method unlocks
                 // them.
-                string outFileName = _distFilePath;
+                string outFileName = _destFilePath;
                 string[] filePath = _srcFilePaths;
 
                 int f = 0;
@@ -274,7 +274,7 @@ namespace pdfmerger
             // Both fields must be set before the work item is queued, because MergeFiles reads
             // them from another thread.
             _srcFilePaths = new[] { _browseFirstTb.Text, _browseSecondTb.Text };
-            _distFilePath = _browseResultTb.Text;
+            _destFilePath = _browseResultTb.Text;
 
             // Locks the buttons and the menu items that route to the same handlers, so a second
             // merge can't start or change the paths mid-run. MergeFiles restores every control
@@ -502,7 +502,7 @@ namespace pdfmerger
         {
             try
             {
-                if (!File.Exists(_distFilePath))
+                if (!File.Exists(_destFilePath))
                 {
                     MessageBox.Show("Can't find the converted file", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
@@ -510,7 +510,7 @@ namespace pdfmerger
 
                 // "/select," opens the containing folder with the file highlighted. The quotes
                 // keep paths with spaces as one argument.
-                string argument = "/select, \"" + _distFilePath + "\"";
+                string argument = "/select, \"" + _destFilePath + "\"";
                 Process.Start("explorer.exe", argument);
             }
             catch
@@ -523,8 +523,8 @@ namespace pdfmerger
         #region Events About
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            About lf = new About();
-            lf.Visible = true;
+            About about = new About();
+            about.Visible = true;
         }
 
         private void homepageToolStripMenuItem_Click(object sender, EventArgs e)
