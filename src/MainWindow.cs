@@ -220,8 +220,7 @@ namespace pdfmerger
 
         private void SetPathToTextBox(TextBox tBox)
         {
-            string path = string.Empty;
-            path = OpenFileDialog();
+            string path = OpenFileDialog();
             if (string.IsNullOrEmpty(path))
                 return;
 
@@ -230,8 +229,7 @@ namespace pdfmerger
 
         private void SetSavePathToTextBox(TextBox tBox)
         {
-            string path = string.Empty;
-            path = SaveFileDialog();
+            string path = SaveFileDialog();
             if (string.IsNullOrEmpty(path))
                 return;
 
