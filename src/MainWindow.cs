@@ -50,10 +50,10 @@ namespace pdfmerger
                 // the merge controls are enabled, and they stay locked until this method unlocks
                 // them.
                 string outFileName = _destFilePath;
-                string[] filePath = _srcFilePaths;
+                string[] filePaths = _srcFilePaths;
 
                 int f = 0;
-                reader = new PdfReader(filePath[f]);
+                reader = new PdfReader(filePaths[f]);
                 int n = reader.NumberOfPages;
                 // The first reader is opened before the Document so the output can start at the
                 // first source page's size.
@@ -63,7 +63,7 @@ namespace pdfmerger
                 document.Open();
                 PdfContentByte cb = writer.DirectContent;
 
-                while (f < filePath.Length)
+                while (f < filePaths.Length)
                 {
                     for (int i = 0; i < n; )
                     {
@@ -100,9 +100,9 @@ namespace pdfmerger
                     f++;
                     // The next reader opens only while sources remain, so the outer loop ends
                     // after the last file without reading past the array.
-                    if (f < filePath.Length)
+                    if (f < filePaths.Length)
                     {
-                        reader = new PdfReader(filePath[f]);
+                        reader = new PdfReader(filePaths[f]);
                         n = reader.NumberOfPages;
                     }
                 }
